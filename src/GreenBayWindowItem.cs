@@ -1,0 +1,28 @@
+namespace Eco.Mods.TechTree
+{
+    using Gameplay.Systems.TextLinks;
+    using Gameplay.Items;
+    using Gameplay.Objects;
+    using Gameplay.Players;
+
+    using Shared.Utils;
+    using Shared.Serialization;
+    using Shared.Localization;
+    using Shared.Math;
+    
+    [Serialized]
+    [ItemTier(2)]
+    [Weight(600)]
+    [MaxStackSize(10)]
+    public partial class GreenBayWindowItem : WorldObjectItem<GreenBayWindowObject>
+    {
+        /// <summary>
+        /// Same display name as the green object.
+        /// </summary>
+        public override LocString DisplayName { get { return Localizer.DoStr("Green Bay Window"); } }
+        /// <summary>
+        /// Tooltip text for the item.
+        /// </summary>
+        public override LocString DisplayDescription { get { return Localizer.DoStr("Green Bay Window."); } }
+    }
+}

@@ -1,0 +1,65 @@
+namespace Eco.Mods.TechTree
+{
+    using System.Collections.Generic;
+    using Gameplay.Objects;
+    using Gameplay.Components;
+    using Gameplay.Components.Auth;
+    using Gameplay.Systems.TextLinks;
+    using Gameplay.Items;
+    using Gameplay.Skills;
+    using Gameplay.Pipes.LiquidComponents;
+    using Gameplay.Pipes.GasComponents;
+    using Gameplay.Pipes.Gases;
+    using Gameplay.Economy;
+    using Gameplay.Systems.Tooltip;
+
+    using Shared.Utils;
+    using Shared.Serialization;
+    using Shared.Math;
+    using Shared.Localization;
+    using Shared.View;
+    using Shared.Items;
+    using Shared.Math;
+
+    using World.Blocks;
+
+    [Serialized]
+    [RequireComponent(typeof(PropertyAuthComponent))]
+    public partial class RedBayWindowSideObject : WorldObject
+    {
+        /// <summary>
+        /// Red colour of the flat window.
+        /// </summary>
+        public override LocString DisplayName { get { return Localizer.DoStr("Red Bay Window Side"); } }
+
+        public override bool HasTier { get { return true; } }
+        public override int Tier { get { return 2; } }
+
+        // Use this function to decorate your world object with custom components
+        protected override void Initialize()
+        {
+        }
+        
+        /// <summary>
+        /// Runs once per type and registers the two-cell flat footprint for this variant.
+        /// </summary>
+        static RedBayWindowSideObject()
+        {
+            var occupancyList = new List<BlockOccupancy>();
+            // Reuses the plain flat window's block type for both cells.
+            occupancyList.Add(new BlockOccupancy(new Vector3i(0, 0, 0), typeof(BayWindowSideObjectBlock)));
+            occupancyList.Add(new BlockOccupancy(new Vector3i(0, 0, -1), typeof(BayWindowSideObjectBlock)));
+            
+            // Keyed to this type, so the red flat window needs its own registration.
+            WorldObject.AddOccupancy<RedBayWindowSideObject>(occupancyList);
+        }
+
+        /// <summary>
+        /// Only defers to the base teardown.
+        /// </summary>
+        public override void Destroy()
+        {
+            base.Destroy();
+        }
+    }
+}

@@ -1,0 +1,83 @@
+namespace Eco.Mods.TechTree
+{
+    using System.Collections.Generic;
+    using Eco.Shared;
+    using Eco.Shared.Math;
+    using Eco.Shared.Localization;
+    using Eco.Shared.Serialization;
+    using Eco.Shared.Utils;
+    using Eco.Shared.View;
+    using Eco.Shared.Items;
+    using Eco.Gameplay.Blocks;
+    using Eco.Gameplay.Components;
+    using Eco.Gameplay.Components.Auth;
+    using Eco.Gameplay.DynamicValues;
+    using Eco.Gameplay.Economy;
+    using Eco.Gameplay.Housing;
+    using Eco.Gameplay.Interactions;
+    using Eco.Gameplay.Items;
+    using Eco.Gameplay.Minimap;
+    using Eco.Gameplay.Modules;
+    using Eco.Gameplay.Objects;
+    using Eco.Gameplay.Players;
+    using Eco.Gameplay.Property;
+    using Eco.Gameplay.Systems.Tooltip;
+    using Eco.Gameplay.Pipes.LiquidComponents;
+    using Eco.Gameplay.Pipes.Gases;
+    using Eco.Gameplay.Systems.TextLinks;
+    using Eco.Gameplay.Objects;
+    using Eco.Gameplay.Occupancy;
+    using Eco.World.Blocks;
+
+/// <summary>
+/// Yellow bay window. It is larger than the tall windows and uses BayWindowObjectBlock for its
+/// cells.
+/// </summary>
+[Serialized]
+    [RequireComponent(typeof(PropertyAuthComponent))]
+   
+    public class YellowBayWindowObject : WorldObject
+    {
+        public override LocString DisplayName { get { return Localizer.DoStr("Yellow Bay Window"); } }
+        /// <summary>
+        /// Tier 2 matches the item's ItemTier.
+        /// </summary>
+        public override bool HasTier { get { return true; } }
+        public override int Tier
+        {
+            get { return 2; }
+        }
+        protected override void Initialize()
+        {
+        }
+        /// <summary>
+        /// Registers the four-cell footprint once per type.
+        /// </summary>
+        static YellowBayWindowObject()
+        {
+            // The cells form a 2 by 2 slab, 1 wide, 2 high and 2 deep. It runs from z 0 to z -1 at
+            // heights 0 and 1, so placing it needs free space behind the origin as well as above
+            // it.
+            var occupancy = new List<BlockOccupancy>();
+            occupancy.Add(
+                new BlockOccupancy(new Vector3i(0, 1, 0),typeof(BayWindowObjectBlock)));
+            occupancy.Add(
+                new BlockOccupancy(new Vector3i(0, 0, 0),typeof(BayWindowObjectBlock)));
+            occupancy.Add(
+                new BlockOccupancy(new Vector3i(0, 0, -1),typeof(BayWindowObjectBlock)));
+            occupancy.Add(
+                new BlockOccupancy(new Vector3i(0, 1, -1),typeof(BayWindowObjectBlock)));
+
+            // Keyed on this type, so the type argument must name this class.
+            WorldObject.AddOccupancy<YellowBayWindowObject>(occupancy);
+        }
+        /// <summary>
+        /// Only the base teardown runs.
+        /// </summary>
+        public override void Destroy()
+        {
+          
+            base.Destroy();
+        }
+    }
+}
