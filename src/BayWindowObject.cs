@@ -3,6 +3,7 @@ namespace Eco.Mods.TechTree
     using System.Collections.Generic;
     using Gameplay.Objects;
     using Gameplay.Components;
+    using Gameplay.Components.Auth;
     using Gameplay.Systems.TextLinks;
     using Gameplay.Items;
     using Gameplay.Skills;
@@ -23,6 +24,7 @@ namespace Eco.Mods.TechTree
     using World.Blocks;
 
     [Serialized]
+    [RequireComponent(typeof(PropertyAuthComponent))]
     public partial class BayWindowObject : WorldObject
     {
         /// <summary>

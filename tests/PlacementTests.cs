@@ -47,7 +47,7 @@ namespace BayWindows.Tests
         }
 
         [Fact]
-        public void EveryWindowFillsItsOwnShapeWithItsFootprintsBlockType()
+        public void EveryWindowFillsItsOwnShapeWithItsFootprintsBlockTypeAndGetsPropertyAuth()
         {
             Assert.Equal(15, WindowTypes.Items.Length);
             var x = 1000;
@@ -62,6 +62,7 @@ namespace BayWindows.Tests
                     : (Upright, typeof(BayWindowObjectBlock));
 
                 Assert.Equal(shape.Length, WorldObject.GetOccupancy(placed.GetType()).Count);
+                Assert.True(placed.Components.Count == 1 && placed.Components[0] is PropertyAuthComponent, $"{name} does not get a PropertyAuthComponent");
                 foreach (var offset in shape)
                 {
                     var block = World.GetBlock(origin + offset);
