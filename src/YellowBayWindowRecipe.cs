@@ -41,7 +41,7 @@ namespace Eco.Mods.TechTree
             {
                 new CraftingElement<YellowBayWindowItem>(1),
             };
-            // This is the only recipe here with a third ingredient: 5 pineapples scaled by
+            // Like the other upright coloured windows, it adds a dye: 5 pineapples scaled by
             // Gathering, added to 15 glass and 10 logs. The lavish talent still applies to the
             // glass only.
             this.Ingredients = new CraftingElement[]
